@@ -1,0 +1,12 @@
+using System;
+
+namespace GALREVAN.AccountingGateway.Models
+{
+    /// <summary>
+    /// Returns only a voucher identifier.
+    /// </summary>
+    public class StockResponseModel
+    {
+        public Guid VoucherID { get; set; }
+    }
+}
