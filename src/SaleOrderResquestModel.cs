@@ -9,14 +9,10 @@ namespace GALREVAN.AccountingGateway.Models
     /// </summary>
     public class SaleOrderResquestModel : BaseProcedureModel
     {
-        /// <summary>
-        /// Every instance gets this same fixed identifier and voucher number unless the caller
-        /// overwrites them, so two orders left at the defaults share one key.
-        /// </summary>
-        public Guid VoucherID { get; set; } = new Guid("D96D9286-6D45-4B41-A58C-197C123B5EBD");
+        public Guid VoucherID { get; set; } = Guid.Empty;
         public Guid? BranchID { get; set; }
         public DateTime VoucherDate { get; set; } = DateTime.Now;
-        public string VoucherNo { get; set; } = "SO/01285";
+        public string VoucherNo { get; set; } = string.Empty;
         public int VoucherType { get; set; }
         public Guid? AccountingObjectID { get; set; }
         public string AccountingObjectName { get; set; } = string.Empty;

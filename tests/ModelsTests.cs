@@ -85,6 +85,7 @@ namespace GALREVAN.AccountingGateway.Models.Tests
             var transfer = JsonConvert.DeserializeObject<StockTransferResquestModel>("{\"VoucherNo\":\"ST01\",\"StockTransferDetails\":[{}]}");
             var empty = JsonConvert.DeserializeObject<GLVoucherResquestModel>("{}");
             var template = JsonConvert.DeserializeObject<AutoBusinessUpdateRequestModel>("{\"AutoBusinessCode\":\"AB01\"}");
+            var order = JsonConvert.DeserializeObject<SaleOrderResquestModel>("{\"AccountingObjectName\":\"A\"}");
 
             Assert.Equal("ST01", transfer.VoucherNo);
             Assert.Equal(Guid.Empty, transfer.VoucherID);
@@ -96,6 +97,8 @@ namespace GALREVAN.AccountingGateway.Models.Tests
             Assert.Empty(empty.GLVoucherDetails);
             Assert.Equal("AB01", template.AutoBusinessCode);
             Assert.Null(template.AutoBusinessName);
+            Assert.Equal(Guid.Empty, order.VoucherID);
+            Assert.Equal(string.Empty, order.VoucherNo);
         }
 
         [Theory]
