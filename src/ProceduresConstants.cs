@@ -6,11 +6,6 @@ namespace GALREVAN.AccountingGateway.Models
     /// </summary>
     public class ProceduresConstants
     {
-        public ProceduresConstants()
-        {
-
-        }
-
         /// <summary>
         /// These are mutable static fields, not const, so assigning one anywhere in the process
         /// changes the procedure every later model of that kind uses. Each value is exactly its
